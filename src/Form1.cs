@@ -1,0 +1,121 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using FileCombiner.My;
+
+namespace FileCombiner
+{
+    public partial class Form1
+    {
+        private void Button2_Click(object sender, EventArgs e)
+        {
+            ProjectData.EndApp();
+        }
+
+        private void ExitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ProjectData.EndApp();
+        }
+
+        private void OpenFolderToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ListBox1.Items.Clear();
+            FolderBrowserDialog1.ShowDialog();
+            try
+            {
+                foreach (string fi in Directory.GetFiles(FolderBrowserDialog1.SelectedPath, "*"))
+                    ListBox1.Items.Add(fi);
+                GroupBox1.Enabled = true;
+                CheckBox1.Enabled = true;
+                CheckBox2.Enabled = true;
+                Button1.Enabled = true;
+                GroupBox3.Text = "File Listing - " + ListBox1.Items.Count + " Items Total";
+                txtFileName.Focus();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Error Opening Folder", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        private void Button1_Click(object sender, EventArgs e)
+        {
+            var result = MessageBox.Show("This will combine all information into a single file.  Are you sure?", "Are You Sure?", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+            if (Operators.ConditionalCompareObjectEqual(result, MsgBoxResult.Yes, false))
+            {
+                var spath = FolderBrowserDialog1.SelectedPath + @"\" + txtFileName.Text;
+                MyProject.Computer.FileSystem.WriteAllText(spath, "", false);
+                if (CheckBox1.Checked & Operators.CompareString(txtHeader.Text, "", false) != 0)
+                    MyProject.Computer.FileSystem.WriteAllText(spath, txtHeader.Text + "\r" + "\n", false);
+                if (Operators.CompareString(txtFileName.Text, "", false) != 0 & ListBox1.Items.Count>0)
+                {
+                    try
+                    {
+                        int i;
+                        var loopTo = (ListBox1.Items.Count - 1);
+                        for (i = 0; i <= loopTo; i++)
+                        {
+                            ToolStripProgressBar1.Minimum = 0;
+                            ToolStripProgressBar1.Maximum = ListBox1.Items.Count - 1;
+                            string nText;
+                            nText = "";
+                            txtFile.Text = "";
+                            ListBox1.SetSelected(i, true);
+                            txtFile.Text = "";
+                            txtFile.Text = MyProject.Computer.FileSystem.ReadAllText(ListBox1.Text);
+                            if (CheckBox1.Checked == true & Operators.CompareString(txtHeader.Text, "", false) != 0)
+                            {
+                                nText = txtFile.Text.Replace(txtHeader.Text, "");
+                                txtFile.Text = nText;
+                            }
+
+                            if (CheckBox2.Checked == true & Operators.CompareString(txtFooter.Text, "", false) != 0)
+                            {
+                                nText = txtFile.Text.Replace(txtFooter.Text, "");
+                                txtFile.Text = nText;
+                            }
+
+                            MyProject.Computer.FileSystem.WriteAllText(spath, txtFile.Text, true);
+                            ToolStripProgressBar1.Value = i;
+                        }
+
+                        MessageBox.Show("All Done", "All Done");
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show("Error: " + ex.ToString(), "Error");
+                    }
+                }
+                else
+                    MessageBox.Show("Missing Information to Combine Files", "Missing Information", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+
+                if (CheckBox2.Checked == true & Operators.CompareString(txtFooter.Text, "", false) != 0)
+                    MyProject.Computer.FileSystem.WriteAllText(spath, txtFooter.Text, true);
+            }
+        }
+
+        private void CheckBox1_CheckedChanged(object sender, EventArgs e)
+        {
+            if (CheckBox1.Checked == true)
+            {
+                GroupBox2.Enabled = true;
+                txtHeader.Focus();
+            }
+            else
+                GroupBox2.Enabled = false;
+        }
+
+        private void CheckBox2_CheckedChanged(object sender, EventArgs e)
+        {
+            if (CheckBox2.Checked == true)
+            {
+                GroupBox4.Enabled = true;
+                txtFooter.Focus();
+            }
+            else
+                GroupBox4.Enabled = false;
+        }
+    }
+}
