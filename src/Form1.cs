@@ -46,11 +46,11 @@ namespace FileCombiner
             if (Operators.ConditionalCompareObjectEqual(result, MsgBoxResult.Yes, false))
             {
                 var spath = FolderBrowserDialog1.SelectedPath + @"\" + txtFileName.Text;
-                MyProject.Computer.FileSystem.WriteAllText(spath, "", false);
-                if (CheckBox1.Checked & Operators.CompareString(txtHeader.Text, "", false) != 0)
-                    MyProject.Computer.FileSystem.WriteAllText(spath, txtHeader.Text + "\r" + "\n", false);
                 if (Operators.CompareString(txtFileName.Text, "", false) != 0 & ListBox1.Items.Count>0)
                 {
+                    MyProject.Computer.FileSystem.WriteAllText(spath, "", false);
+                    if (CheckBox1.Checked & Operators.CompareString(txtHeader.Text, "", false) != 0)
+                        MyProject.Computer.FileSystem.WriteAllText(spath, txtHeader.Text + "\r" + "\n", false);
                     try
                     {
                         int i;
@@ -87,12 +87,12 @@ namespace FileCombiner
                     {
                         MessageBox.Show("Error: " + ex.ToString(), "Error");
                     }
+
+                    if (CheckBox2.Checked == true & Operators.CompareString(txtFooter.Text, "", false) != 0)
+                        MyProject.Computer.FileSystem.WriteAllText(spath, txtFooter.Text, true);
                 }
                 else
                     MessageBox.Show("Missing Information to Combine Files", "Missing Information", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
-
-                if (CheckBox2.Checked == true & Operators.CompareString(txtFooter.Text, "", false) != 0)
-                    MyProject.Computer.FileSystem.WriteAllText(spath, txtFooter.Text, true);
             }
         }
 
