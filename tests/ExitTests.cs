@@ -1,4 +1,6 @@
+using System;
 using System.Diagnostics;
+using System.IO;
 using Xunit;
 
 namespace FileCombiner.Tests
@@ -11,7 +13,8 @@ namespace FileCombiner.Tests
         [InlineData("alt+f x")]
         public void ExitEndsTheProgram(string keys)
         {
-            var start = new ProcessStartInfo("mono", "\"" + typeof(Form1).Assembly.Location + "\"") { UseShellExecute = false };
+            var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FileCombiner.exe");
+            var start = new ProcessStartInfo("mono", "\"" + exe + "\"") { UseShellExecute = false };
             using (var program = Process.Start(start))
             {
                 try
