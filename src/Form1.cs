@@ -77,7 +77,8 @@ namespace FileCombiner
                                 txtFile.Text = nText;
                             }
 
-                            MyProject.Computer.FileSystem.WriteAllText(spath, txtFile.Text, true);
+                            if (Operators.CompareString(Path.GetFileName(ListBox1.Text), txtFileName.Text, true) != 0)
+                                MyProject.Computer.FileSystem.WriteAllText(spath, txtFile.Text, true);
                             ToolStripProgressBar1.Value = i;
                         }
 

@@ -112,6 +112,11 @@ namespace FileCombiner.Tests
             var combined = File.ReadAllText(Path.Combine(folder, "all.txt"));
             Assert.Contains(combined, new[] { "<h>\r\nonetwo</h>", "<h>\r\ntwoone</h>" });
             Assert.Equal(1, form.ToolStripProgressBar1.Value);
+
+            OpenFolder(); // the listing now holds all.txt too
+            Answer("Yes", "OK");
+            form.Button1.PerformClick();
+            Assert.Equal(combined, File.ReadAllText(Path.Combine(folder, "all.txt")));
         }
 
         [Fact]
