@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
-using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using FileCombiner.My;
 
@@ -34,7 +33,7 @@ namespace FileCombiner
                 GroupBox3.Text = "File Listing - " + ListBox1.Items.Count + " Items Total";
                 txtFileName.Focus();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 MessageBox.Show("Error Opening Folder", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
@@ -43,41 +42,31 @@ namespace FileCombiner
         private void Button1_Click(object sender, EventArgs e)
         {
             var result = MessageBox.Show("This will combine all information into a single file.  Are you sure?", "Are You Sure?", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
-            if (Operators.ConditionalCompareObjectEqual(result, MsgBoxResult.Yes, false))
+            if (result == DialogResult.Yes)
             {
                 var spath = FolderBrowserDialog1.SelectedPath + @"\" + txtFileName.Text;
-                if (Operators.CompareString(txtFileName.Text, "", false) != 0 & ListBox1.Items.Count>0)
+                if (txtFileName.Text != "" && ListBox1.Items.Count > 0)
                 {
                     MyProject.Computer.FileSystem.WriteAllText(spath, "", false);
-                    if (CheckBox1.Checked & Operators.CompareString(txtHeader.Text, "", false) != 0)
-                        MyProject.Computer.FileSystem.WriteAllText(spath, txtHeader.Text + "\r" + "\n", false);
+                    if (CheckBox1.Checked && txtHeader.Text != "")
+                        MyProject.Computer.FileSystem.WriteAllText(spath, txtHeader.Text + "\r\n", false);
                     try
                     {
-                        int i;
-                        var loopTo = (ListBox1.Items.Count - 1);
-                        for (i = 0; i <= loopTo; i++)
+                        for (int i = 0; i < ListBox1.Items.Count; i++)
                         {
                             ToolStripProgressBar1.Minimum = 0;
                             ToolStripProgressBar1.Maximum = ListBox1.Items.Count - 1;
-                            string nText;
-                            nText = "";
                             txtFile.Text = "";
                             ListBox1.SetSelected(i, true);
                             txtFile.Text = "";
                             txtFile.Text = MyProject.Computer.FileSystem.ReadAllText(ListBox1.Text);
-                            if (CheckBox1.Checked == true & Operators.CompareString(txtHeader.Text, "", false) != 0)
-                            {
-                                nText = txtFile.Text.Replace(txtHeader.Text, "");
-                                txtFile.Text = nText;
-                            }
+                            if (CheckBox1.Checked && txtHeader.Text != "")
+                                txtFile.Text = txtFile.Text.Replace(txtHeader.Text, "");
 
-                            if (CheckBox2.Checked == true & Operators.CompareString(txtFooter.Text, "", false) != 0)
-                            {
-                                nText = txtFile.Text.Replace(txtFooter.Text, "");
-                                txtFile.Text = nText;
-                            }
+                            if (CheckBox2.Checked && txtFooter.Text != "")
+                                txtFile.Text = txtFile.Text.Replace(txtFooter.Text, "");
 
-                            if (Operators.CompareString(Path.GetFileName(ListBox1.Text), txtFileName.Text, true) != 0)
+                            if (string.Compare(Path.GetFileName(ListBox1.Text), txtFileName.Text, true) != 0)
                                 MyProject.Computer.FileSystem.WriteAllText(spath, txtFile.Text, true);
                             ToolStripProgressBar1.Value = i;
                         }
@@ -89,7 +78,7 @@ namespace FileCombiner
                         MessageBox.Show("Error: " + ex.ToString(), "Error");
                     }
 
-                    if (CheckBox2.Checked == true & Operators.CompareString(txtFooter.Text, "", false) != 0)
+                    if (CheckBox2.Checked && txtFooter.Text != "")
                         MyProject.Computer.FileSystem.WriteAllText(spath, txtFooter.Text, true);
                 }
                 else
@@ -99,7 +88,7 @@ namespace FileCombiner
 
         private void CheckBox1_CheckedChanged(object sender, EventArgs e)
         {
-            if (CheckBox1.Checked == true)
+            if (CheckBox1.Checked)
             {
                 GroupBox2.Enabled = true;
                 txtHeader.Focus();
@@ -110,7 +99,7 @@ namespace FileCombiner
 
         private void CheckBox2_CheckedChanged(object sender, EventArgs e)
         {
-            if (CheckBox2.Checked == true)
+            if (CheckBox2.Checked)
             {
                 GroupBox4.Enabled = true;
                 txtFooter.Focus();
