@@ -1,6 +1,4 @@
-using System;
 using System.Runtime.CompilerServices;
-using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
 namespace FileCombiner
@@ -11,7 +9,7 @@ namespace FileCombiner
         #region Windows Form Designer generated code
 
         [System.Diagnostics.DebuggerNonUserCode()]
-        public Form1() : base()
+        public Form1()
         {
             InitializeComponent();
         }
@@ -22,7 +20,7 @@ namespace FileCombiner
         {
             try
             {
-                if (disposing && components is object)
+                if (disposing && components != null)
                 {
                     components.Dispose();
                 }
